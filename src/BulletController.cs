@@ -1,15 +1,15 @@
 using UnityEngine;
 
 /// <summary>
-/// Moves or fades a shot each frame and destroys it past a height limit. The shot type is fixed at
-/// 2 here, so it moves upward at speed 10.
+/// Moves or fades a shot each frame and destroys it past a height limit. The shot type numberbullet
+/// is set by the prefab and defaults to 2, which moves upward at speed 10.
 /// </summary>
 public class BulletController : MonoBehaviour
 {
     public SpriteRenderer bullet;
     private int speed;
     private bool isLive;
-    private int numberbullet =2;
+    public int numberbullet =2;
     private int ydestroy = 8;
     
     // Start is called before the first frame update
