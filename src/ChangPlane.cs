@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Shows the craft sprite chosen by state. Instance is never assigned in this class.
+/// Shows the craft sprite chosen by state. Instance is the last one to wake.
 /// </summary>
 public class ChangPlane : MonoBehaviour
 {
@@ -9,6 +9,10 @@ public class ChangPlane : MonoBehaviour
     public SpriteRenderer sprite;
     public int state;
     private static Sprite[] sprites;
+    private void Awake()
+    {
+        Instance = this;
+    }
     private void Start()
     {
         

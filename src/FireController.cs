@@ -16,10 +16,10 @@ public class FireController : MonoBehaviour
     }
 
     /// <summary>
-    /// Has no body, so calling it does nothing.
+    /// Called by the fire animation at its end; removes the effect's object.
     /// </summary>
     public void EndAnimation()
     {
-        
+        Destroy(gameObject);
     }
 }

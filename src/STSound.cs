@@ -2307,15 +2307,15 @@ public class STSound : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Picks a uniform index in [0, fx_die_legnth). Only time is passed on, so the pitch and volume
-	/// arguments are dropped and the defaults of 1 apply.
+	/// Picks a uniform index in [0, fx_die_legnth) and plays it with the given gate time and pitch and
+	/// volume ranges.
 	/// </summary>
 	public void PlayList_fx_die__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		// The int overload of Random.Range excludes the upper bound, so the index stays inside the
 		// array.
 		int index = UnityEngine.Random.Range(0, this.fx_die_legnth);
-		PlayList_fx_die(index, time);
+		PlayList_fx_die(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_dieBoss(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2346,7 +2346,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_dieBoss__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_dieBoss_legnth);
-		PlayList_fx_dieBoss(index, time);
+		PlayList_fx_dieBoss(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_dieBossIron(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2377,7 +2377,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_dieBossIron__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_dieBossIron_legnth);
-		PlayList_fx_dieBossIron(index, time);
+		PlayList_fx_dieBossIron(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_hit(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2408,7 +2408,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_hit__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_hit_legnth);
-		PlayList_fx_hit(index, time);
+		PlayList_fx_hit(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_iron(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2439,7 +2439,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_iron__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_iron_legnth);
-		PlayList_fx_iron(index, time);
+		PlayList_fx_iron(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_ironhit(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2470,7 +2470,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_ironhit__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_ironhit_legnth);
-		PlayList_fx_ironhit(index, time);
+		PlayList_fx_ironhit(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_fx_trung(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2501,7 +2501,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_fx_trung__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.fx_trung_legnth);
-		PlayList_fx_trung(index, time);
+		PlayList_fx_trung(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_Item(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2532,7 +2532,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_Item__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.Item_legnth);
-		PlayList_Item(index, time);
+		PlayList_Item(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_item0_duoiga0(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2563,7 +2563,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_item0_duoiga0__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.item0_duoiga0_legnth);
-		PlayList_item0_duoiga0(index, time);
+		PlayList_item0_duoiga0(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_item0_duoiga1(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2594,7 +2594,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_item0_duoiga1__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.item0_duoiga1_legnth);
-		PlayList_item0_duoiga1(index, time);
+		PlayList_item0_duoiga1(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_Item1(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2625,7 +2625,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_Item1__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.Item1_legnth);
-		PlayList_Item1(index, time);
+		PlayList_Item1(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_Item2(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2656,7 +2656,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_Item2__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.Item2_legnth);
-		PlayList_Item2(index, time);
+		PlayList_Item2(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_Item5(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2687,7 +2687,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_Item5__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.Item5_legnth);
-		PlayList_Item5(index, time);
+		PlayList_Item5(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void PlayList_Map(int index, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
@@ -2718,7 +2718,7 @@ public class STSound : MonoBehaviour
 	public void PlayList_Map__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		int index = UnityEngine.Random.Range(0, this.Map_legnth);
-		PlayList_Map(index, time);
+		PlayList_Map(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
 	public void Play_ci4_00006(float time = -1f)
