@@ -20,6 +20,7 @@ public class Wave1 : MonoBehaviour
 
 
 
+        StartCoroutine(autoturnon());
     }
     IEnumerator autoturnon()
     {

@@ -18,6 +18,7 @@ public class Wave2 : MonoBehaviour
         }
 
 
+        StartCoroutine(autoturnon());
     }
     IEnumerator autoturnon()
     {

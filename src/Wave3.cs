@@ -16,6 +16,7 @@ public class Wave3 : MonoBehaviour
 
 
 
+        StartCoroutine(autoturnon());
     }
     IEnumerator autoturnon()
     {

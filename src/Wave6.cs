@@ -13,6 +13,7 @@ public class Wave6 : MonoBehaviour
              litst[u].Update(u * 0.5f);
         }
 
+        StartCoroutine(autoturnon());
     }
     IEnumerator autoturnon()
     {
