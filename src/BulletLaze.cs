@@ -6,6 +6,7 @@ using UnityEngine;
 /// </summary>
 public class BulletLaze : MonoBehaviour {
 	public Transform laze;
+	// The beam's full length, in world units.
 	public float length = 16f;
 
 	/// <summary>

@@ -10,13 +10,10 @@ public class SpriteTests : SceneTest
 	[Fact]
 	public void ChangPlane_shows_its_state_sets_Instance_and_throws_past_the_sheet()
 	{
-		GameObject g = new GameObject("Plane");
-		g.SetActive(false);
-		ChangPlane plane = g.AddComponent<ChangPlane>();
-		plane.sprite = g.AddComponent<SpriteRenderer>();
-		plane.state = 2;
-		g.SetActive(true);
+		ChangPlane plane = new GameObject("Plane").AddComponent<ChangPlane>();
 		Assert.Same(plane, ChangPlane.Instance);
+		plane.sprite = Renderer();
+		plane.state = 2;
 		Frames(1);
 		Assert.Same(Resources.LoadAll<Sprite>("Plane/Planes")[2], plane.sprite.sprite);
 		Assert.Throws<IndexOutOfRangeException>(() => ChangPlane.Instance.ChangeSprite(3));
