@@ -37,7 +37,7 @@ public class BulletLazeRada : MonoBehaviour {
             {
                 // Destroyed objects compare equal to null, so they are dropped instead of
                 // measured.
-                list.Remove(t);
+                list.RemoveAt(i--);
                 continue;
             }
             if (t.transform.position.y<mindis) mindis = t.transform.position.y;

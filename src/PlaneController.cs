@@ -991,8 +991,6 @@ public class PlaneController : MonoBehaviour {
 			Bullet1 = Instantiate (BulletPrefap) as GameObject;
 			Bullet2 = Instantiate (BulletPrefap) as GameObject;
 			Bullet3 = Instantiate (BulletPrefap) as GameObject;
-			Bullet4 = Instantiate (BulletPrefap) as GameObject;
-			Bullet5 = Instantiate (BulletPrefap) as GameObject;
 			Bullet6 = Instantiate (BulletPrefap) as GameObject;
 			Bullet8 = Instantiate (BulletPrefap) as GameObject;
 			Bullet9 = Instantiate (BulletPrefap) as GameObject;
@@ -1212,8 +1210,6 @@ public class PlaneController : MonoBehaviour {
 			Bullet1 = Instantiate (BulletPrefap) as GameObject;
 			Bullet2 = Instantiate (BulletPrefap) as GameObject;
 			Bullet3 = Instantiate (BulletPrefap) as GameObject;
-			Bullet4 = Instantiate (BulletPrefap) as GameObject;
-			Bullet5 = Instantiate (BulletPrefap) as GameObject;
 			Bullet6 = Instantiate (BulletPrefap) as GameObject;
 			Bullet8 = Instantiate (BulletPrefap) as GameObject;
 			Bullet9 = Instantiate (BulletPrefap) as GameObject;

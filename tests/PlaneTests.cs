@@ -61,6 +61,20 @@ public class PlaneTests : SceneTest
 	}
 
 	[Fact]
+	public void Bullet1_at_power_6_and_9_spawns_only_the_segments_it_places()
+	{
+		foreach ((int power, int segments) in new[] { (6, 12), (9, 20) })
+		{
+			Engine.Clear();
+			PlaneController plane = Plane();
+			plane.Power = power;
+			plane.ShootBullet1();
+			Frames(1);
+			Assert.Equal(segments, Children(plane.transform.parent).Count(t => t.GetComponent<BulletController>() != null));
+		}
+	}
+
+	[Fact]
 	public void Bullet3_at_power_4_puts_a_lower_frame_0_in_the_centre_and_frame_1_at_the_sides()
 	{
 		PlaneController plane = Plane();
