@@ -618,11 +618,11 @@ public class STSound : MonoBehaviour
 	public int audio_index = 1;
 
 	/// <summary>
-	/// Every _legnth value must equal the length of its _childrennames array. The constructor sizes
-	/// the clip array from it, and the random pickers draw indices in [0, _legnth). A larger value
+	/// Every _length value must equal the length of its _childrennames array. The constructor sizes
+	/// the clip array from it, and the random pickers draw indices in [0, _length). A larger value
 	/// would index past the name list.
 	/// </summary>
-	private int fx_die_legnth = 10;
+	private int fx_die_length = 10;
 
 	/// <summary>
 	/// Child names are "folder/clip" relative to path_inclass, so the full path is e.g.
@@ -630,55 +630,55 @@ public class STSound : MonoBehaviour
 	/// </summary>
 	private string[] fx_die_childrennames = new string[] { "fx_die/ci4 00009", "fx_die/ci4 00033", "fx_die/ci4 00051", "fx_die/ci4 00066", "fx_die/ci4 00220", "fx_die/ci4 00239", "fx_die/ci4 00246", "fx_die/ci4 00265", "fx_die/ci4 00303", "fx_die/ci4 00314" };
 
-	private int fx_dieBoss_legnth = 2;
+	private int fx_dieBoss_length = 2;
 
 	private string[] fx_dieBoss_childrennames = new string[] { "fx_dieBoss/ci4 00217", "fx_dieBoss/ci4 00277" };
 
-	private int fx_dieBossIron_legnth = 3;
+	private int fx_dieBossIron_length = 3;
 
 	private string[] fx_dieBossIron_childrennames = new string[] { "fx_dieBossIron/ci4 00130", "fx_dieBossIron/ci4 00204", "fx_dieBossIron/ci4 00205" };
 
-	private int fx_hit_legnth = 8;
+	private int fx_hit_length = 8;
 
 	private string[] fx_hit_childrennames = new string[] { "fx_hit/ci4 00045", "fx_hit/ci4 00147", "fx_hit/ci4 00155", "fx_hit/ci4 00232", "fx_hit/ci4 00247", "fx_hit/ci4 00274", "fx_hit/ci4 00299", "fx_hit/ci4 00309" };
 
-	private int fx_iron_legnth = 1;
+	private int fx_iron_length = 1;
 
 	private string[] fx_iron_childrennames = new string[] { "fx_iron/ci4 00170" };
 
-	private int fx_ironhit_legnth = 2;
+	private int fx_ironhit_length = 2;
 
 	private string[] fx_ironhit_childrennames = new string[] { "fx_ironhit/ci4 00092", "fx_ironhit/ci4 00320" };
 
-	private int fx_trung_legnth = 1;
+	private int fx_trung_length = 1;
 
 	private string[] fx_trung_childrennames = new string[] { "fx_trung/ci4 00219" };
 
-	private int Item_legnth = 7;
+	private int Item_length = 7;
 
 	private string[] Item_childrennames = new string[] { "Item/ci4 00064", "Item/ci4 00070", "Item/ci4 00079", "Item/ci4 00087", "Item/ci4 00096", "Item/ci4 00145", "Item/ci4 00267" };
 
-	private int item0_duoiga0_legnth = 4;
+	private int item0_duoiga0_length = 4;
 
 	private string[] item0_duoiga0_childrennames = new string[] { "item0_duoiga0/ci4 00064", "item0_duoiga0/ci4 00079", "item0_duoiga0/ci4 00087", "item0_duoiga0/ci4 00267" };
 
-	private int item0_duoiga1_legnth = 3;
+	private int item0_duoiga1_length = 3;
 
 	private string[] item0_duoiga1_childrennames = new string[] { "item0_duoiga1/ci4 00070", "item0_duoiga1/ci4 00096", "item0_duoiga1/ci4 00145" };
 
-	private int Item1_legnth = 1;
+	private int Item1_length = 1;
 
 	private string[] Item1_childrennames = new string[] { "Item1/ci4 00233" };
 
-	private int Item2_legnth = 1;
+	private int Item2_length = 1;
 
 	private string[] Item2_childrennames = new string[] { "Item2/ci4 00103" };
 
-	private int Item5_legnth = 1;
+	private int Item5_length = 1;
 
 	private string[] Item5_childrennames = new string[] { "Item5/ci4 00089" };
 
-	private int Map_legnth = 7;
+	private int Map_length = 7;
 
 	private string[] Map_childrennames = new string[] { "Map/ci4 00038", "Map/ci4 00080", "Map/ci4 00099", "Map/ci4 00105", "Map/ci4 00132", "Map/ci4 00229", "Map/ci4 00281" };
 
@@ -2123,46 +2123,46 @@ public class STSound : MonoBehaviour
 	/// </summary>
 	public STSound()
 	{
-		this.fx_die_ = new AudioClip[this.fx_die_legnth];
+		this.fx_die_ = new AudioClip[this.fx_die_length];
 		this.LIST_FOLDER.Add("fx_die", this.fx_die_);
 		this.LIST_FOLDER_NAME.Add("fx_die", this.fx_die_childrennames);
-		this.fx_dieBoss_ = new AudioClip[this.fx_dieBoss_legnth];
+		this.fx_dieBoss_ = new AudioClip[this.fx_dieBoss_length];
 		this.LIST_FOLDER.Add("fx_dieBoss", this.fx_dieBoss_);
 		this.LIST_FOLDER_NAME.Add("fx_dieBoss", this.fx_dieBoss_childrennames);
-		this.fx_dieBossIron_ = new AudioClip[this.fx_dieBossIron_legnth];
+		this.fx_dieBossIron_ = new AudioClip[this.fx_dieBossIron_length];
 		this.LIST_FOLDER.Add("fx_dieBossIron", this.fx_dieBossIron_);
 		this.LIST_FOLDER_NAME.Add("fx_dieBossIron", this.fx_dieBossIron_childrennames);
-		this.fx_hit_ = new AudioClip[this.fx_hit_legnth];
+		this.fx_hit_ = new AudioClip[this.fx_hit_length];
 		this.LIST_FOLDER.Add("fx_hit", this.fx_hit_);
 		this.LIST_FOLDER_NAME.Add("fx_hit", this.fx_hit_childrennames);
-		this.fx_iron_ = new AudioClip[this.fx_iron_legnth];
+		this.fx_iron_ = new AudioClip[this.fx_iron_length];
 		this.LIST_FOLDER.Add("fx_iron", this.fx_iron_);
 		this.LIST_FOLDER_NAME.Add("fx_iron", this.fx_iron_childrennames);
-		this.fx_ironhit_ = new AudioClip[this.fx_ironhit_legnth];
+		this.fx_ironhit_ = new AudioClip[this.fx_ironhit_length];
 		this.LIST_FOLDER.Add("fx_ironhit", this.fx_ironhit_);
 		this.LIST_FOLDER_NAME.Add("fx_ironhit", this.fx_ironhit_childrennames);
-		this.fx_trung_ = new AudioClip[this.fx_trung_legnth];
+		this.fx_trung_ = new AudioClip[this.fx_trung_length];
 		this.LIST_FOLDER.Add("fx_trung", this.fx_trung_);
 		this.LIST_FOLDER_NAME.Add("fx_trung", this.fx_trung_childrennames);
-		this.Item_ = new AudioClip[this.Item_legnth];
+		this.Item_ = new AudioClip[this.Item_length];
 		this.LIST_FOLDER.Add("Item", this.Item_);
 		this.LIST_FOLDER_NAME.Add("Item", this.Item_childrennames);
-		this.item0_duoiga0_ = new AudioClip[this.item0_duoiga0_legnth];
+		this.item0_duoiga0_ = new AudioClip[this.item0_duoiga0_length];
 		this.LIST_FOLDER.Add("item0_duoiga0", this.item0_duoiga0_);
 		this.LIST_FOLDER_NAME.Add("item0_duoiga0", this.item0_duoiga0_childrennames);
-		this.item0_duoiga1_ = new AudioClip[this.item0_duoiga1_legnth];
+		this.item0_duoiga1_ = new AudioClip[this.item0_duoiga1_length];
 		this.LIST_FOLDER.Add("item0_duoiga1", this.item0_duoiga1_);
 		this.LIST_FOLDER_NAME.Add("item0_duoiga1", this.item0_duoiga1_childrennames);
-		this.Item1_ = new AudioClip[this.Item1_legnth];
+		this.Item1_ = new AudioClip[this.Item1_length];
 		this.LIST_FOLDER.Add("Item1", this.Item1_);
 		this.LIST_FOLDER_NAME.Add("Item1", this.Item1_childrennames);
-		this.Item2_ = new AudioClip[this.Item2_legnth];
+		this.Item2_ = new AudioClip[this.Item2_length];
 		this.LIST_FOLDER.Add("Item2", this.Item2_);
 		this.LIST_FOLDER_NAME.Add("Item2", this.Item2_childrennames);
-		this.Item5_ = new AudioClip[this.Item5_legnth];
+		this.Item5_ = new AudioClip[this.Item5_length];
 		this.LIST_FOLDER.Add("Item5", this.Item5_);
 		this.LIST_FOLDER_NAME.Add("Item5", this.Item5_childrennames);
-		this.Map_ = new AudioClip[this.Map_legnth];
+		this.Map_ = new AudioClip[this.Map_length];
 		this.LIST_FOLDER.Add("Map", this.Map_);
 		this.LIST_FOLDER_NAME.Add("Map", this.Map_childrennames);
 	}
@@ -2307,14 +2307,14 @@ public class STSound : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Picks a uniform index in [0, fx_die_legnth) and plays it with the given gate time and pitch and
+	/// Picks a uniform index in [0, fx_die_length) and plays it with the given gate time and pitch and
 	/// volume ranges.
 	/// </summary>
 	public void PlayList_fx_die__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
 		// The int overload of Random.Range excludes the upper bound, so the index stays inside the
 		// array.
-		int index = UnityEngine.Random.Range(0, this.fx_die_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_die_length);
 		PlayList_fx_die(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2345,7 +2345,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_dieBoss__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_dieBoss_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_dieBoss_length);
 		PlayList_fx_dieBoss(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2376,7 +2376,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_dieBossIron__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_dieBossIron_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_dieBossIron_length);
 		PlayList_fx_dieBossIron(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2407,7 +2407,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_hit__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_hit_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_hit_length);
 		PlayList_fx_hit(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2438,7 +2438,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_iron__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_iron_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_iron_length);
 		PlayList_fx_iron(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2469,7 +2469,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_ironhit__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_ironhit_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_ironhit_length);
 		PlayList_fx_ironhit(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2500,7 +2500,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_fx_trung__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.fx_trung_legnth);
+		int index = UnityEngine.Random.Range(0, this.fx_trung_length);
 		PlayList_fx_trung(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2531,7 +2531,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_Item__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.Item_legnth);
+		int index = UnityEngine.Random.Range(0, this.Item_length);
 		PlayList_Item(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2562,7 +2562,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_item0_duoiga0__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.item0_duoiga0_legnth);
+		int index = UnityEngine.Random.Range(0, this.item0_duoiga0_length);
 		PlayList_item0_duoiga0(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2593,7 +2593,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_item0_duoiga1__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.item0_duoiga1_legnth);
+		int index = UnityEngine.Random.Range(0, this.item0_duoiga1_length);
 		PlayList_item0_duoiga1(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2624,7 +2624,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_Item1__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.Item1_legnth);
+		int index = UnityEngine.Random.Range(0, this.Item1_length);
 		PlayList_Item1(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2655,7 +2655,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_Item2__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.Item2_legnth);
+		int index = UnityEngine.Random.Range(0, this.Item2_length);
 		PlayList_Item2(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2686,7 +2686,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_Item5__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.Item5_legnth);
+		int index = UnityEngine.Random.Range(0, this.Item5_length);
 		PlayList_Item5(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
@@ -2717,7 +2717,7 @@ public class STSound : MonoBehaviour
 
 	public void PlayList_Map__random(float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		int index = UnityEngine.Random.Range(0, this.Map_legnth);
+		int index = UnityEngine.Random.Range(0, this.Map_length);
 		PlayList_Map(index, time, pit_start, pit_end, volum_start, volum_end);
 	}
 
