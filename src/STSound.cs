@@ -700,12 +700,10 @@ public class STSound : MonoBehaviour
 				gameObject.AddComponent<AudioSource>();
 				gameObject.AddComponent<AudioSource>();
 				gameObject.AddComponent<AudioSource>();
-				STSound sound = gameObject.AddComponent<STSound>();
-				// Returns the same component as the AddComponent result above.
-				_instance = gameObject.GetComponent<STSound>();
+				_instance = gameObject.AddComponent<STSound>();
 				// Keeps the manager and its channels alive across scene loads, so music is not cut
 				// off when the scene changes.
-				UnityEngine.Object.DontDestroyOnLoad(gameObject.gameObject);
+				UnityEngine.Object.DontDestroyOnLoad(gameObject);
 			}
 			return _instance;
 		}
@@ -2113,10 +2111,6 @@ public class STSound : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Not read or written anywhere in this class.
-	/// </summary>
-	private static Dictionary<string, int> abr;
-	/// <summary>
 	/// Builds both group lookups. The arrays added to LIST_FOLDER are the same instances the
 	/// PlayList_* methods fill, so the dictionary sees loads made through them. A duplicate key
 	/// here would throw from Dictionary.Add.
@@ -2196,75 +2190,74 @@ public class STSound : MonoBehaviour
 	/// </summary>
 	public void PlayListRandomByName(string name, float time = -1f, float pit_start = 1f, float pit_end = 1f, float volum_start = 1f, float volum_end = 1f)
 	{
-		string text = name;
-		if (text != null)
+		if (name != null)
 		{
-			if (text == "fx_die")
+			if (name == "fx_die")
 			{
 				PlayList_fx_die__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_dieBoss")
+			if (name == "fx_dieBoss")
 			{
 				PlayList_fx_dieBoss__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_dieBossIron")
+			if (name == "fx_dieBossIron")
 			{
 				PlayList_fx_dieBossIron__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_hit")
+			if (name == "fx_hit")
 			{
 				PlayList_fx_hit__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_iron")
+			if (name == "fx_iron")
 			{
 				PlayList_fx_iron__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_ironhit")
+			if (name == "fx_ironhit")
 			{
 				PlayList_fx_ironhit__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "fx_trung")
+			if (name == "fx_trung")
 			{
 				PlayList_fx_trung__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "Item")
+			if (name == "Item")
 			{
 				PlayList_Item__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "item0_duoiga0")
+			if (name == "item0_duoiga0")
 			{
 				PlayList_item0_duoiga0__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "item0_duoiga1")
+			if (name == "item0_duoiga1")
 			{
 				PlayList_item0_duoiga1__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "Item1")
+			if (name == "Item1")
 			{
 				PlayList_Item1__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "Item2")
+			if (name == "Item2")
 			{
 				PlayList_Item2__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "Item5")
+			if (name == "Item5")
 			{
 				PlayList_Item5__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
 			}
-			if (text == "Map")
+			if (name == "Map")
 			{
 				PlayList_Map__random(time, pit_start, pit_end, volum_start, volum_end);
 				return;
@@ -5328,8 +5321,7 @@ public class STSound : MonoBehaviour
 	/// </summary>
 	public void playMusic(AudioClip sound)
 	{
-		STSound instance = Instance;
-		if (instance != null)
+		if (Instance != null)
 		{
 			if (audio == null)
 			{
