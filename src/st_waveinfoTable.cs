@@ -41,7 +41,7 @@ public class st_waveinfoTable{
 	/// has run.
 	/// </summary>
 	public st_waveinfo Get(int id){
-		return VALUE[id] as st_waveinfo;
+		return VALUE[id];
 	}
 
 /// <summary>
