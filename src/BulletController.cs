@@ -79,14 +79,14 @@ public class BulletController : MonoBehaviour
             // Distance is scaled by frame time, e.g. speed 10 at 60 fps moves about 0.17 units per
             // frame.
             transform.Translate(0, speed * Time.deltaTime, 0);
-            if (gameObject.transform.localPosition.y > 8)
+            if (gameObject.transform.localPosition.y > ydestroy)
             {
                 Destroy(gameObject);
             }
         }  
     }
 
-    public void OnTriggerEnter2D(Collider2D orther)
+    public void OnTriggerEnter2D(Collider2D other)
     {
     }
 }
