@@ -17,13 +17,13 @@ public class BulletLazeRada : MonoBehaviour {
         SetUPdate();
 	}
 
-    public void OnTriggerExit2D(Collider2D orther)
+    public void OnTriggerExit2D(Collider2D other)
     {
-        list.Remove(orther.transform);
+        list.Remove(other.transform);
     }
-    public void OnTriggerEnter2D (Collider2D orther)
+    public void OnTriggerEnter2D (Collider2D other)
     {
-        list.Add(orther.transform);
+        list.Add(other.transform);
     }
     public void SetUPdate()
     {

@@ -7,9 +7,9 @@ public class BulletSuper : Bullet {
 	void Update () {
         base.Update();
     }
-    public void OnTriggerEnter2D(Collider2D orther)
+    public void OnTriggerEnter2D(Collider2D other)
     {
         // Matching is by substring, so any tag containing "Bullet" is destroyed.
-        if (orther.tag.IndexOf("Bullet") >= 0) Destroy(orther.gameObject);
+        if (other.tag.IndexOf("Bullet") >= 0) Destroy(other.gameObject);
     }
 }

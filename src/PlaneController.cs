@@ -1528,7 +1528,7 @@ public class PlaneController : MonoBehaviour {
 	}
 
 
-	public void OnTriggerEnter2D(Collider2D orther){
+	public void OnTriggerEnter2D(Collider2D other){
 		
 	}
 
