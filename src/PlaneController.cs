@@ -716,18 +716,14 @@ public class PlaneController : MonoBehaviour {
 		GameObject Bullet4 = null;
 		GameObject Bullet5 = null;
 		GameObject Bullet6 = null;
-		GameObject Bullet7 = null;
 		GameObject Bullet8 = null;
 		GameObject Bullet9 = null;
 		GameObject Bullet10 = null;
 		GameObject Bullet11 = null;
-		GameObject Bullet12 = null;
-		GameObject Bullet13 = null;
 
 		GameObject Bullet14 = null;
 		GameObject Bullet15 = null;
 		GameObject Bullet16 = null;
-		GameObject Bullet17 = null;
 
 		GameObject Bullet18 = null;
 		GameObject Bullet19 = null;
@@ -1512,10 +1508,6 @@ public class PlaneController : MonoBehaviour {
 	public void ShootBullet4(){
 		Object BulletPrefap = Resources.Load ("Prefab/Bullets/Plane/Bullet4");
 		GameObject Bullet0 = null;
-		GameObject Bullet1 = null;
-		GameObject Bullet2 = null;
-		GameObject Bullet3 = null;
-		GameObject Bullet4 = null;
 		switch (Power) {
 		case 0:
 			Bullet0 = Instantiate (BulletPrefap) as GameObject;
